@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 
-using GranjaApp.JsonClass;
 using GranjaApp.Models;
 
 namespace GranjaApp {

@@ -1362,4 +1362,459 @@ namespace GranjaApp.Droid.WSGranjas {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class GranjaGranja {
+        
+        private string idGranjaField;
+        
+        private string nombreField;
+        
+        private string tipoField;
+        
+        private string idTelefonoField;
+        
+        private string dptoDestinoField;
+        
+        private string crianzaField;
+        
+        private System.DateTime fechaCrianzaField;
+        
+        private System.DateTime fechaNacimientoField;
+        
+        private string idGrupoAlimentacionField;
+        
+        public string idGranja {
+            get {
+                return this.idGranjaField;
+            }
+            set {
+                this.idGranjaField = value;
+            }
+        }
+        
+        public string nombre {
+            get {
+                return this.nombreField;
+            }
+            set {
+                this.nombreField = value;
+            }
+        }
+        
+        public string tipo {
+            get {
+                return this.tipoField;
+            }
+            set {
+                this.tipoField = value;
+            }
+        }
+        
+        public string idTelefono {
+            get {
+                return this.idTelefonoField;
+            }
+            set {
+                this.idTelefonoField = value;
+            }
+        }
+        
+        public string dptoDestino {
+            get {
+                return this.dptoDestinoField;
+            }
+            set {
+                this.dptoDestinoField = value;
+            }
+        }
+        
+        public string crianza {
+            get {
+                return this.crianzaField;
+            }
+            set {
+                this.crianzaField = value;
+            }
+        }
+        
+        public System.DateTime fechaCrianza {
+            get {
+                return this.fechaCrianzaField;
+            }
+            set {
+                this.fechaCrianzaField = value;
+            }
+        }
+        
+        public System.DateTime fechaNacimiento {
+            get {
+                return this.fechaNacimientoField;
+            }
+            set {
+                this.fechaNacimientoField = value;
+            }
+        }
+        
+        public string idGrupoAlimentacion {
+            get {
+                return this.idGrupoAlimentacionField;
+            }
+            set {
+                this.idGrupoAlimentacionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class ArticuloGranja {
+        
+        private string idArticuloField;
+        
+        private string nombreArticuloField;
+        
+        private string descArticuloField;
+        
+        private string grupoFamiliaField;
+        
+        private double codigoBarrasField;
+        
+        private double precioBaseField;
+        
+        private double precioMinimoField;
+        
+        private string unidadPedidoField;
+        
+        private string grupoImpuestoField;
+        
+        private string unidadInventarioField;
+        
+        private double pesoProductoField;
+        
+        private double valorGastoField;
+        
+        private string grupoGastoField;
+        
+        private bool activacionLoteField;
+        
+        public string idArticulo {
+            get {
+                return this.idArticuloField;
+            }
+            set {
+                this.idArticuloField = value;
+            }
+        }
+        
+        public string nombreArticulo {
+            get {
+                return this.nombreArticuloField;
+            }
+            set {
+                this.nombreArticuloField = value;
+            }
+        }
+        
+        public string descArticulo {
+            get {
+                return this.descArticuloField;
+            }
+            set {
+                this.descArticuloField = value;
+            }
+        }
+        
+        public string grupoFamilia {
+            get {
+                return this.grupoFamiliaField;
+            }
+            set {
+                this.grupoFamiliaField = value;
+            }
+        }
+        
+        public double codigoBarras {
+            get {
+                return this.codigoBarrasField;
+            }
+            set {
+                this.codigoBarrasField = value;
+            }
+        }
+        
+        public double precioBase {
+            get {
+                return this.precioBaseField;
+            }
+            set {
+                this.precioBaseField = value;
+            }
+        }
+        
+        public double precioMinimo {
+            get {
+                return this.precioMinimoField;
+            }
+            set {
+                this.precioMinimoField = value;
+            }
+        }
+        
+        public string unidadPedido {
+            get {
+                return this.unidadPedidoField;
+            }
+            set {
+                this.unidadPedidoField = value;
+            }
+        }
+        
+        public string grupoImpuesto {
+            get {
+                return this.grupoImpuestoField;
+            }
+            set {
+                this.grupoImpuestoField = value;
+            }
+        }
+        
+        public string unidadInventario {
+            get {
+                return this.unidadInventarioField;
+            }
+            set {
+                this.unidadInventarioField = value;
+            }
+        }
+        
+        public double pesoProducto {
+            get {
+                return this.pesoProductoField;
+            }
+            set {
+                this.pesoProductoField = value;
+            }
+        }
+        
+        public double valorGasto {
+            get {
+                return this.valorGastoField;
+            }
+            set {
+                this.valorGastoField = value;
+            }
+        }
+        
+        public string grupoGasto {
+            get {
+                return this.grupoGastoField;
+            }
+            set {
+                this.grupoGastoField = value;
+            }
+        }
+        
+        public bool activacionLote {
+            get {
+                return this.activacionLoteField;
+            }
+            set {
+                this.activacionLoteField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class NotaGranja {
+        
+        private int idNotaField;
+        
+        private string notaField;
+        
+        private string idArticuloField;
+        
+        public int idNota {
+            get {
+                return this.idNotaField;
+            }
+            set {
+                this.idNotaField = value;
+            }
+        }
+        
+        public string nota {
+            get {
+                return this.notaField;
+            }
+            set {
+                this.notaField = value;
+            }
+        }
+        
+        public string idArticulo {
+            get {
+                return this.idArticuloField;
+            }
+            set {
+                this.idArticuloField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class GrupoAlimentacionGranja {
+        
+        private string idGrupoAlimentacionField;
+        
+        private string nombreGrupoAlimentacionField;
+        
+        public string idGrupoAlimentacion {
+            get {
+                return this.idGrupoAlimentacionField;
+            }
+            set {
+                this.idGrupoAlimentacionField = value;
+            }
+        }
+        
+        public string nombreGrupoAlimentacion {
+            get {
+                return this.nombreGrupoAlimentacionField;
+            }
+            set {
+                this.nombreGrupoAlimentacionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class PiensoGranja {
+        
+        private string idGrupoAlimentacionField;
+        
+        private string idArticuloField;
+        
+        private string nombreArticuloField;
+        
+        public string idGrupoAlimentacion {
+            get {
+                return this.idGrupoAlimentacionField;
+            }
+            set {
+                this.idGrupoAlimentacionField = value;
+            }
+        }
+        
+        public string idArticulo {
+            get {
+                return this.idArticuloField;
+            }
+            set {
+                this.idArticuloField = value;
+            }
+        }
+        
+        public string nombreArticulo {
+            get {
+                return this.nombreArticuloField;
+            }
+            set {
+                this.nombreArticuloField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://localhost:81/WSGranjas_PRD.asmx")]
+    public partial class CorreoGranja {
+        
+        private long idCorreoField;
+        
+        private string asuntoField;
+        
+        private string mensajeField;
+        
+        private System.DateTime fechaField;
+        
+        private string idTelefonoField;
+        
+        private bool noLeidoField;
+        
+        public long idCorreo {
+            get {
+                return this.idCorreoField;
+            }
+            set {
+                this.idCorreoField = value;
+            }
+        }
+        
+        public string asunto {
+            get {
+                return this.asuntoField;
+            }
+            set {
+                this.asuntoField = value;
+            }
+        }
+        
+        public string mensaje {
+            get {
+                return this.mensajeField;
+            }
+            set {
+                this.mensajeField = value;
+            }
+        }
+        
+        public System.DateTime fecha {
+            get {
+                return this.fechaField;
+            }
+            set {
+                this.fechaField = value;
+            }
+        }
+        
+        public string idTelefono {
+            get {
+                return this.idTelefonoField;
+            }
+            set {
+                this.idTelefonoField = value;
+            }
+        }
+        
+        public bool noLeido {
+            get {
+                return this.noLeidoField;
+            }
+            set {
+                this.noLeidoField = value;
+            }
+        }
+    }
 }
