@@ -119,6 +119,7 @@ namespace GranjaApp.Models.Prova
                 if (_oldProduct != null)
                 {
                     _oldProduct.IsVisible = false;
+                    _oldProduct.Image = "arrow_down_white_24.png";
                     UpdateProducts(_oldProduct);
                 }
 
@@ -128,8 +129,8 @@ namespace GranjaApp.Models.Prova
             // Remembered even when the same product was just closed, so the next click on it
             // reopens it.
             _oldProduct = product;
-            // Only the clicked product's arrow flips; a product closed through _oldProduct keeps
-            // its up arrow.
+            // The clicked product's arrow flips; a product closed through _oldProduct got its down
+            // arrow back above.
             if (product.Image == "arrow_down_white_24.png") product.Image = "arrow_up_white_24.png";
             else product.Image = "arrow_down_white_24.png";
 
