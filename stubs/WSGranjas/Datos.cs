@@ -26,6 +26,7 @@ namespace WSGranjas
         public List<LinDinamicoGranja> LinDinamicos { get; set; }
         public List<CabDinamicoResult> CabResults { get; set; }
         public List<LinDinamicoResult> LinResults { get; set; }
+        public List<Unidad> Unidades { get; set; }
 
         public static Datos Load(string path)
         {

@@ -15,12 +15,14 @@ namespace GranjaApp.Tests
     /// </summary>
     public class WSGranjasServer : IDisposable
     {
+        public static readonly string Url = new ConfigurationManager(new ConfigurationStreamProviderFactory()).GetAsync(CancellationToken.None).Result.WebServiceURL;
+
         private readonly Process process;
 
         public WSGranjasServer()
         {
             MainActivity.LoadApplication();
-            Uri url = new Uri(new ConfigurationManager(new ConfigurationStreamProviderFactory()).GetAsync(CancellationToken.None).Result.WebServiceURL);
+            Uri url = new Uri(Url);
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "GranjaApp.slnx")))
             {
