@@ -1,6 +1,8 @@
 using System.Linq;
+using System.Threading;
 using GranjaApp.DataModels;
 using GranjaApp.Library;
+using Xamarin.Forms;
 using Xunit;
 
 namespace GranjaApp.Tests
@@ -64,8 +66,10 @@ namespace GranjaApp.Tests
         {
             string logo = App.WSManager.GetLogoEmpresa();
 
-            Assert.NotNull(NDImages.Base64ToImage(logo));
-            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, System.Convert.FromBase64String(logo).Take(4));
+            StreamImageSource image = (StreamImageSource)NDImages.Base64ToImage(logo);
+            byte[] cabecera = new byte[4];
+            image.Stream(CancellationToken.None).Result.Read(cabecera, 0, 4);
+            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, cabecera);
         }
     }
 }

@@ -7,6 +7,9 @@ using GranjaApp.Configuration;
 using GranjaApp.Droid;
 using Xunit;
 
+// The tests share App's statics (its database, WSManager) and the host stand-in: one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GranjaApp.Tests
 {
     /// <summary>
