@@ -346,12 +346,7 @@ namespace GranjaApp.Droid
 
         public List<LinDinamico> GetLinDinamico()
         {
-            return ws.GetLinDinamico().Select(ToLinDinamico).ToList();
-        }
-
-        private static LinDinamico ToLinDinamico(LinDinamicoGranja l)
-        {
-            return new LinDinamico
+            return ws.GetLinDinamico().Select(l => new LinDinamico
             {
                 idLin = l.idLin,
                 bloque = l.bloque,
@@ -373,7 +368,7 @@ namespace GranjaApp.Droid
                 tipoDatoCampo = l.tipoDatoCampo,
                 historial = l.historial,
                 heredarHistorico = l.heredarHistorico
-            };
+            }).ToList();
         }
 
         public NDResult UpdatePassword(String idTelefono, String password)
