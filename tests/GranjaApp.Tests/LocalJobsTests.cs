@@ -62,7 +62,10 @@ namespace GranjaApp.Tests
         public void DividirGranjasSplitsNameAndNumber()
         {
             Assert.Equal(new[] { "Granja Nord", "12" }, General.DividirGranjas("Granja Nord - 12"));
-            Assert.NotEqual("granja1", new General().EncryptPassword("granja1"));
+            string cifrada = new General().EncryptPassword("granja1");
+            Assert.NotEqual("granja1", cifrada);
+            Assert.Equal(cifrada, new General().EncryptPassword("granja1"));
+            Assert.Equal(16, Convert.FromBase64String(cifrada).Length);
         }
 
         private static DatePicker Picker(DateTime date)

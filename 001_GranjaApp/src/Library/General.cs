@@ -16,15 +16,13 @@ namespace GranjaApp.Library
         {
             try
             {
-                // A fresh AesManaged makes a new random key and IV on every call, and neither is
-                // kept, so the result differs each time and cannot be decrypted later.
-                using (AesManaged myAes = new AesManaged())
+                // Key and IV are derived from NDEncrypt's fixed phrase and salt, so the same
+                // password always gives the same result and Decrypt can read it back.
+                using (Rfc2898DeriveBytes passwordDeriveBytes = new Rfc2898DeriveBytes(NDEncrypt.passPhrase, NDEncrypt.saltValue))
                 {
-                    byte[] b = Encrypt(password, myAes.Key, myAes.IV);
-                    // Cipher bytes are not valid UTF-8 in general, so invalid sequences become
-                    // replacement characters and the original bytes cannot be recovered from this
-                    // string.
-                    return Encoding.UTF8.GetString(b);
+                    byte[] b = Encrypt(password, passwordDeriveBytes.GetBytes(32), passwordDeriveBytes.GetBytes(16));
+                    // Base64 keeps every cipher byte, unlike decoding them as UTF-8 text.
+                    return Convert.ToBase64String(b);
                 }
             }
             catch (Exception)

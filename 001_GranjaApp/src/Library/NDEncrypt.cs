@@ -11,8 +11,8 @@ namespace GranjaApp.Library
     /// </summary>
     public static class NDEncrypt
     {
-        private static byte[] saltValue = Encoding.ASCII.GetBytes("SALT_PLACEHOLDER");
-        const string passPhrase = "PASSPHRASE_PLACEHOLDER";
+        internal static byte[] saltValue = Encoding.ASCII.GetBytes("SALT_PLACEHOLDER");
+        internal const string passPhrase = "PASSPHRASE_PLACEHOLDER";
 
         /// <summary>
         /// Encripta un string
@@ -126,10 +126,8 @@ namespace GranjaApp.Library
             }
             catch (Exception)
             {
-                // On any read failure the 4-byte length buffer is returned as the IV; a 4-byte IV
-                // is not a valid Rijndael IV, so setting it throws CryptographicException in the
-                // caller.
-                return byteArray;
+                // A read failure reaches the caller with its own cause.
+                throw;
             }
         }
     }
