@@ -12,47 +12,47 @@ namespace GranjaApp.Models.Load
 
         static DadesMenu()
         {
-            var sam = new Opcions();
-            var sammy = new Opcions();
-            var leela = new Opcions();
+            var opcio1 = new Opcions();
+            var opcio2 = new Opcions();
+            var opcio3 = new Opcions();
 
             // The option list every menu entry points to.
-            var cars = new List<Opcions>();
+            var opcions = new List<Opcions>();
 
             var continguts = new List<Contingut>();
 
-            Contingut radio = new Contingut()
+            Contingut contingut1 = new Contingut()
             {
                 tipus = "L",
                 contingut = "Abc",
                 label = "Hola2"
             };
 
-            Contingut radio2 = new Contingut()
+            Contingut contingut2 = new Contingut()
             {
                 tipus = "R",
                 contingut = "Si",
                 label = "Hola2"
             };
 
-            Contingut radio3 = new Contingut()
+            Contingut contingut3 = new Contingut()
             {
                 tipus = "R",
                 contingut = "No",
                 label = "Hola3"
             };
 
-            Contingut ema2 = new Contingut()
+            Contingut contingut4 = new Contingut()
             {
                 tipus = "S",
                 contingut = "true",
                 label = "Es blau?"
             };
 
-            continguts.Add(radio);
-            continguts.Add(radio2);
-            continguts.Add(radio3);
-            continguts.Add(ema2);
+            continguts.Add(contingut1);
+            continguts.Add(contingut2);
+            continguts.Add(contingut3);
+            continguts.Add(contingut4);
 
             var pantalles = new List<Pantalles>();
 
@@ -91,35 +91,35 @@ namespace GranjaApp.Models.Load
             naus.Add(nau);
             naus.Add(nau2);
 
-            sam.naus = naus;
-            sammy.naus = naus;
-            leela.naus = naus;
+            opcio1.naus = naus;
+            opcio2.naus = naus;
+            opcio3.naus = naus;
 
-            sam.titol = "Prova1";
+            opcio1.titol = "Prova1";
 
-            sammy.titol = "Prova2";
+            opcio2.titol = "Prova2";
 
-            leela.titol = "Prova3";
+            opcio3.titol = "Prova3";
 
-            cars.Add(sam);
-            cars.Add(sammy);
-            cars.Add(leela);
+            opcions.Add(opcio1);
+            opcions.Add(opcio2);
+            opcions.Add(opcio3);
 
-            // All three menu entries reference the same cars list, so changes to opcions apply to
+            // All three menu entries reference the same opcions list, so changes to it apply to
             // every entry.
             menu = new ObservableCollection<MenuP>
             {
                 new MenuP {
                     titol = "Pienso",
-                    opcions = cars
+                    opcions = opcions
                 },
                 new MenuP {
                     titol = "Visitas",
-                    opcions = cars
+                    opcions = opcions
                 },
                 new MenuP {
                     titol = "Cargas",
-                    opcions = cars
+                    opcions = opcions
                 }
             };
         }
