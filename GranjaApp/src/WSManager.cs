@@ -28,7 +28,7 @@ namespace GranjaApp
 
         public bool CompararVersion(String version)
         {
-            return soapService.CompararVersion((version));
+            return soapService.CompararVersion(version);
         }
 
         public NDResult GenerarPin(String idTelefono)

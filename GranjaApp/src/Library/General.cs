@@ -110,10 +110,9 @@ namespace GranjaApp.Library
         // S'ha realitzat algun canvi d'estat a alguna activacio
         public static void AddChanges()
         {
-            Config config = new Config();
             // Assumes a Config row exists; on an empty table FirstOrDefault returns null and the
             // next line throws NullReferenceException. Only the first row is updated.
-            config = App.Database.ObtenerItemsConfig("SELECT * FROM [Config]").FirstOrDefault();
+            Config config = App.Database.ObtenerItemsConfig("SELECT * FROM [Config]").FirstOrDefault();
             config.Cambios = true;
             App.Database.ActualizarItem(config);
         }
@@ -121,9 +120,8 @@ namespace GranjaApp.Library
         // Desactivar el flag de canvis
         public static void FinishedChanges()
         {
-            Config config = new Config();
             // Same precondition as AddChanges: a Config row must already exist.
-            config = App.Database.ObtenerItemsConfig("SELECT * FROM [Config]").FirstOrDefault();
+            Config config = App.Database.ObtenerItemsConfig("SELECT * FROM [Config]").FirstOrDefault();
             config.Cambios = false;
             App.Database.ActualizarItem(config);
         }

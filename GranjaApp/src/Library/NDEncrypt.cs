@@ -107,28 +107,20 @@ namespace GranjaApp.Library
         private static byte[] ReadByteArray(Stream stream)
         {
             byte[] byteArray = new byte[4];
-            try
+            if (stream.Read(byteArray, 0, byteArray.Length) != byteArray.Length)
             {
-                if (stream.Read(byteArray, 0, byteArray.Length) != byteArray.Length)
-                {
-                    throw new SystemException("Stream did not contain properly formatted byte array");
-                }
-
-                // The length comes from the stream itself, in the platform's byte order as written
-                // by BitConverter.
-                byte[] result = new byte[BitConverter.ToInt32(byteArray, 0)];
-
-                if (stream.Read(result, 0, result.Length) != result.Length)
-                {
-                    throw new SystemException("Did not read byte array properly");
-                }
-                return result;
+                throw new SystemException("Stream did not contain properly formatted byte array");
             }
-            catch (Exception)
+
+            // The length comes from the stream itself, in the platform's byte order as written
+            // by BitConverter.
+            byte[] result = new byte[BitConverter.ToInt32(byteArray, 0)];
+
+            if (stream.Read(result, 0, result.Length) != result.Length)
             {
-                // A read failure reaches the caller with its own cause.
-                throw;
+                throw new SystemException("Did not read byte array properly");
             }
+            return result;
         }
     }
 }

@@ -10,11 +10,11 @@ namespace GranjaApp.Library
         public static ImageSource Base64ToImage(String base64)
         {
             // Invalid Base64 throws FormatException here, before any image is made.
-            byte[] Base64Stream = Convert.FromBase64String(base64);
+            byte[] imageBytes = Convert.FromBase64String(base64);
 
             // The factory builds a new stream on every call, so the image can be loaded more than
             // once.
-            return ImageSource.FromStream(() => { return new MemoryStream(Base64Stream); });
+            return ImageSource.FromStream(() => { return new MemoryStream(imageBytes); });
         }
     }
 }

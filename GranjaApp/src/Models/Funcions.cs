@@ -57,8 +57,7 @@ namespace GranjaApp.Models
                 Description = descripcion,
                 ClearFromHistory = borrarHistorial
             };
-            // The result is never read; awaiting only keeps the notification call in order.
-            var result = await notificator.Notify(options);
+            await notificator.Notify(options);
         }
     }
 }
